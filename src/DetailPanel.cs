@@ -1,20 +1,13 @@
 using System;
 using System.Windows.Forms;
-using Ice.Contracts;
-using Erp.Proxy.BO;
 using Erp.Adapters;
 using Erp.BO;
 using System.ComponentModel;
-using Ice.Lib.Customization;
-using Ice.Lib.Controls;
 using Ice.Lib.Framework;
 using Ice.Lib;
-using Ice.BO;
 using Ice.Lib.ExtendedProps;
 using Ice.Lib.Searches;
-using Ice.Lib.Std;
 using Ice;
-using Ice.UI.FormFunctions;
 
 namespace Erp.UI.App.ControlIDExtractEntry
 {

@@ -9,9 +9,6 @@ using Ice.Lib;
 using Ice.Lib.ExtendedProps;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.Utility;
-using Ice.Lib.Customization;
-using Ice.UI.FormFunctions;
 
 using Erp.Adapters;
 using Ice.Core;
