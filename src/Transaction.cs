@@ -541,14 +541,12 @@ namespace Erp.UI.App.ControlIDExtractEntry
 			if (!Update())
 				return false;
 
-			// The status text is pushed before the header check. The early return below therefore
-			// leaves it on the status stack without a matching PopStatus.
-			PushStatusText(Ice.Lib.Framework.EpiString.GetString("getNew"), true);
-
 			if (!this.HedViewHasRow)
 			{
 				return false;
 			}
+
+			PushStatusText(Ice.Lib.Framework.EpiString.GetString("getNew"), true);
 			retVal = adapter.GetNewControlIDExtractSegment(ExtractCode);
 
 			if (retVal)
@@ -633,8 +631,8 @@ namespace Erp.UI.App.ControlIDExtractEntry
 				}
 			}
 			// After a search with results, the first list entry is loaded into the detail view.
-			// This happens whether or not the search dialog returned OK.
-			if (HeaderList.dataView.Count > 0)
+			// A cancelled search leaves the detail view as it was.
+			if (this.SearchResult == DialogResult.OK && HeaderList.dataView.Count > 0)
 			{
 				string sTask = HeaderList.dataView[0]["ControlIDExtractCode"].ToString();
 				this.GetByID(sTask);
