@@ -25,6 +25,7 @@ namespace Ice.Lib.Framework
         }
 
         internal EpiTransaction Transaction { get; }
+        internal ChangeLogHelper ChangeLog { get; set; }
         public string SearchName { get; set; }
         public string EpiGuid { get; set; }
 

@@ -102,6 +102,8 @@ namespace Ice.Lib.Framework
     {
         public ChangeLogHelper(Form form)
         {
+            if (form is EpiBaseForm baseForm)
+                baseForm.ChangeLog = this;
         }
 
         internal Dictionary<string, EpiDataView[]> Groups { get; } = new Dictionary<string, EpiDataView[]>();
