@@ -52,7 +52,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (DataSource == null)
                 Rows.Add();
             else
-                ((CurrencyManager)BindingContext[DataSource, DataMember ?? ""]).AddNew();
+                ((CurrencyManager)BindingContext[DataSource, DataMember]).AddNew();
         }
 
         // The Delete key (outside cell editing) removes the selected rows, or the current one.
@@ -64,8 +64,13 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             var rows = SelectedRows.Count > 0 ? SelectedRows.Cast<DataGridViewRow>().ToList()
                 : CurrentRow != null ? new List<DataGridViewRow> { CurrentRow } : new List<DataGridViewRow>();
-            foreach (var row in rows)
-                Rows.Remove(row);
+            foreach (var row in rows.OrderByDescending(r => r.Index))
+            {
+                if (DataSource == null)
+                    Rows.Remove(row);
+                else
+                    BindingContext[DataSource, DataMember].RemoveAt(row.Index);
+            }
         }
 
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
@@ -90,20 +95,18 @@ namespace Infragistics.Win.UltraWinGrid
                 PerformRowInsert();
         }
 
-        // Binding goes through these so the columns are made anew (outside the grid's own binding) for each source.
         public new object DataSource
         {
             get { return base.DataSource; }
             set
             {
                 // As the framework's grid does, a data member that the new source does not have is dropped.
-                if (value != null && !string.IsNullOrEmpty(base.DataMember) && !HasMember(value, base.DataMember))
+                if (value != null && !string.IsNullOrEmpty(DataMember) && !HasMember(value, DataMember))
                 {
                     base.DataSource = null;
-                    base.DataMember = "";
+                    DataMember = "";
                 }
                 base.DataSource = value;
-                ApplyLayout();
             }
         }
 
@@ -113,10 +116,17 @@ namespace Infragistics.Win.UltraWinGrid
             return (list as ITypedList)?.GetItemProperties(null).Find(member, true) != null;
         }
 
-        public new string DataMember
+        // The columns are made anew after each change of source, outside the grid's own binding.
+        protected override void OnDataSourceChanged(EventArgs e)
         {
-            get { return base.DataMember; }
-            set { base.DataMember = value; ApplyLayout(); }
+            ApplyLayout();
+            base.OnDataSourceChanged(e);
+        }
+
+        protected override void OnDataMemberChanged(EventArgs e)
+        {
+            ApplyLayout();
+            base.OnDataMemberChanged(e);
         }
 
         protected override void OnBindingContextChanged(EventArgs e)
@@ -173,7 +183,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 var band = DisplayLayout.Bands.FirstOrDefault();
-                var props = BindingContext[DataSource, DataMember ?? ""].GetItemProperties().Cast<PropertyDescriptor>()
+                var props = BindingContext[DataSource, DataMember].GetItemProperties().Cast<PropertyDescriptor>()
                     .Where(p => !typeof(IList).IsAssignableFrom(p.PropertyType)).ToList();
                 var wanted = props.Select((p, i) => new { p, i, bc = band?.Columns[p.Name] })
                     .OrderBy(x => x.bc?.Header.VisiblePosition ?? int.MaxValue).ThenBy(x => x.i).ToList();
@@ -193,11 +203,11 @@ namespace Infragistics.Win.UltraWinGrid
                         col.ReadOnly = x.p.IsReadOnly;
                         Columns.Add(col);
                     }
-                    var source = base.DataSource;
-                    var member = base.DataMember;
+                    var source = DataSource;
+                    var member = DataMember;
                     base.DataSource = null;
                     base.DataSource = source;
-                    base.DataMember = member;
+                    DataMember = member;
                 }
                 foreach (var x in wanted.Where(x => x.bc != null))
                 {

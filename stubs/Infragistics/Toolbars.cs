@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
@@ -104,6 +105,9 @@ namespace Infragistics.Win.UltraWinToolbars
                     strip.Items.AddRange(MakeItems(t, !menu).ToArray());
             }
             panel.ResumeLayout();
+            // The area is as high as its rows of toolbars (the panel's own sizing is not relied on).
+            panel.AutoSize = false;
+            panel.Height = Toolbars.GroupBy(t => t.DockedRow).Sum(row => row.Max(t => strips[t].Height));
         }
 
         IEnumerable<ToolStripItem> MakeItems(ToolBase tool, bool onToolbar)
@@ -121,7 +125,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     if (control == null)
                         yield break;
                     control.Visible = true;
-                    host = new ToolStripControlHost(control);
+                    host = new ControlHost(control);
                     hosts[cc.Key] = host;
                 }
                 item = host;
@@ -145,6 +149,19 @@ namespace Infragistics.Win.UltraWinToolbars
             shown.Add(props);
             yield return item;
         }
+    }
+
+    // Keeps the hosted control at the size the designer gave it.
+    class ControlHost : ToolStripControlHost
+    {
+        readonly Size size;
+
+        public ControlHost(Control control) : base(control)
+        {
+            size = control.Size;
+        }
+
+        public override Size GetPreferredSize(Size constrainingSize) => size;
     }
 
     public class ToolbarsCollection : IEnumerable<UltraToolbar>
@@ -273,7 +290,7 @@ namespace Infragistics.Win.UltraWinToolbars
         internal void Show(ToolStripItem item)
         {
             if (!(item is ToolStripControlHost))
-                item.Text = string.IsNullOrEmpty(caption) ? key : caption;
+                item.Text = string.IsNullOrEmpty(caption) ? Regex.Replace(Regex.Replace(key, "Tool$", ""), "(?<=[a-z])(?=[A-Z])", " ") : caption;
             item.Enabled = enabled;
             item.Visible = visible;
         }
