@@ -155,6 +155,39 @@ namespace ControlIDExtract.Tests
         }
 
         [Fact]
+        public void ServerClearsDependentFieldsAndDeletesSegmentsWithTheirHeader()
+        {
+            using (var s = new Screen())
+            {
+                s.Create("Z1");
+                s.Type(s.Detail.txtDataIdentifier, "01");
+                s.Type(s.Detail.numStringLength, "5");
+                s.Check(Screen.Ctl<CheckBox>(s.Detail, "chkIsFixedLength"), true);
+                var row = s.Current("HeaderView");
+                Assert.Equal("", row["DataIdentifier"]);
+                Screen.Run(() => row["DigitsInString"] = 7);
+                s.Check(Screen.Ctl<CheckBox>(s.Detail, "chkIsFixedLength"), false);
+                Assert.Equal(0, row["DigitsInString"]);
+                Screen.Run(() => { row["IsFixedLength"] = true; row["Dimension"] = 2; });
+                Assert.Equal(false, row["IsFixedLength"]);
+                Screen.Run(() => row["Dimension"] = 1);
+                s.Tool("SaveTool");
+
+                s.Tool("EpiAddNewNewExtractSegment");
+                s.Tool("SaveTool");
+                s.Tab("MainDetailPanel");
+                s.Tool("DeleteTool");
+                s.Type(s.Detail.txtControlIDExtractCode, "Z1");
+                Assert.Equal("A", RowMod(s));
+                s.Tool("SaveTool");
+                s.Tool("ClearTool");
+                s.Type(s.Detail.txtControlIDExtractCode, "Z1");
+                Assert.Equal("", RowMod(s));
+                Assert.Equal(0, s.Count("ExtractSegmentView"));
+            }
+        }
+
+        [Fact]
         public void UndoDropsPendingChangesAndUnsavedNewRow()
         {
             using (var s = new Screen())
