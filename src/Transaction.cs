@@ -473,10 +473,8 @@ namespace Erp.UI.App.ControlIDExtractEntry
 
 			if (this.HedViewHasRow)
 			{
-				// The add check reads RowMod from row 0, while the key is written to
-				// HeaderView.Row. These agree only while the new header is the first row in the
-				// view.
-				if (StringExtensions.KeyEquals(HeaderView.dataView[0]["RowMod"].ToString(), "A"))
+				// The key is written only when the current header is new.
+				if (StringExtensions.KeyEquals(HeaderView.dataView[HeaderView.Row]["RowMod"].ToString(), "A"))
 				{
 					// BeginInit/EndInit wrap the key assignment on the new header row.
 					HeaderView.dataView.BeginInit();

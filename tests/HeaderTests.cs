@@ -52,6 +52,10 @@ namespace ControlIDExtract.Tests
                 s.Type(Screen.Ctl<Control>(s.Detail, "txtDataIdentifierDesc"), "First");
                 s.Tool("SaveTool");
                 s.Tool("NewTool");
+                // K1 is row 0 of the view: the key check reads the new header, not row 0.
+                Screen.Run(() => s.Detail.txtControlIDExtractCode.Text = "K2");
+                Assert.True(Screen.Run(() => s.Trans.ValidateKeyField(s.Detail.txtControlIDExtractCode)));
+                Assert.Equal("K2", Code(s));
                 s.Type(s.Detail.txtControlIDExtractCode, "K2");
                 s.Tool("SaveTool");
                 s.Tool("ClearTool");
