@@ -167,8 +167,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
                 e.Cancel = true;
                 trans.Delete();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
 
@@ -193,8 +194,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
             {
                 trans.GetNewExtractPCID();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
 
@@ -205,8 +207,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
                 e.Cancel = true;
                 trans.Delete();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
 
@@ -234,8 +237,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
             {
                 trans.GetNewSegment();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -1129,8 +1133,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
             {
                 trans.Update();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
 
@@ -1146,8 +1151,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
             {
                 trans.GetNew();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
 
@@ -1189,8 +1195,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
             {
                 trans.Delete();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
 
@@ -1252,8 +1259,9 @@ namespace Erp.UI.App.ControlIDExtractEntry
                 e.Cancel = true;
                 trans.Delete();
             }
-            catch
+            catch (Exception ex)
             {
+                EpiMessageBox.Show(ex.Message);
             }
         }
 
